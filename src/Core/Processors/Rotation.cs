@@ -1,0 +1,9 @@
+namespace Mars.inPhoto.Core.Processors {
+
+    public enum Rotation {
+        None,
+        Rotate90,
+        Rotate180,
+        Rotate270
+    }
+}
